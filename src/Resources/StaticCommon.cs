@@ -1,0 +1,238 @@
+using System;
+using System.Collections.Generic;
+using System.Xml;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System.Linq;
+using System.Xml.Linq;
+
+namespace FixAsosiationConta33
+{
+	internal static class StaticCommon
+	{
+		public static Dictionary<string, string> dictioanryRefs;
+
+		public static Dictionary<string, string> dictioanryAtrs;
+
+		public static string itemReference;
+
+		public static string itenPathDocto;
+
+		public static string itenFechaDocto;
+
+		public static string emptyRefer;
+
+		public static int uuidtam;
+
+		public static int fecha;
+
+		public static int serie;
+
+		public static int folio;
+
+		public static int rfc;
+
+		public static int total;
+
+		public static int doctoConta;
+
+		public static string getLogReconstruido(string uuid, string docPath)
+		{
+			string text = uuid.PadRight(uuidtam, ' ');
+			XmlDocument xmlDocument = new XmlDocument();
+			xmlDocument.XmlResolver = null;
+			xmlDocument.Load(docPath);
+			string text2 = text;
+			XmlNode obj = xmlDocument.SelectSingleNode("/*[local-name()='Comprobante']/@Fecha");
+			string text3 = text2 + obj.Value.PadRight(fecha, ' ');
+			XmlNode obj2 = xmlDocument.SelectSingleNode("/*[local-name()='Comprobante']/@Serie");
+			string text4 = text3 + (((obj2 != null) ? obj2.Value : null) ?? "").PadRight(serie, ' ');
+			XmlNode obj3 = xmlDocument.SelectSingleNode("/*[local-name()='Comprobante']/@Folio");
+			string text5 = text4 + (((obj3 != null) ? obj3.Value : null) ?? "").PadRight(folio, ' ');
+			XmlNode obj4 = xmlDocument.SelectSingleNode("/*[local-name()='Comprobante']/*[local-name()='Emisor']/@Rfc");
+			string text6 = text5 + obj4.Value.PadRight(rfc, ' ');
+			XmlNode obj5 = xmlDocument.SelectSingleNode("/*[local-name()='Comprobante']/*[local-name()='Receptor']/@Rfc");
+			string text7 = text6 + obj5.Value.PadRight(rfc, ' ');
+			XmlNode obj6 = xmlDocument.SelectSingleNode("/*[local-name()='Comprobante']/@Total");
+			return text7 + obj6.Value.PadRight(total, ' ');
+		}
+
+		public static XmlDocument refsJSONtoXML(string referenceJson)
+		{
+			return JsonConvert.DeserializeXmlNode(processReferencesJson(referenceJson), "Reference");
+		}
+
+		private static string processReferencesJson(string referenceJson)
+		{
+			referenceJson = procesDictionaries(referenceJson);
+			string referenceJson2 = deleteDuplicados(referenceJson);
+			return referenceJson2;
+		}
+
+		private static string deleteDuplicados(string referenceJson)
+		{
+			List<string> list = new List<string>();
+			List<JToken> list2 = new List<JToken>();
+			JObject jObject = JObject.Parse(referenceJson);
+			foreach (JToken item in jObject["DocumentRef"])
+			{
+				if (!list.Contains((string)item["@Guid"]))
+				{
+					list.Add((string)item["@Guid"]);
+				}
+				else
+				{
+					list2.Add(item);
+				}
+			}
+			foreach (JToken item2 in list2)
+			{
+				item2.Remove();
+			}
+			return jObject.ToString();
+		}
+
+		public static string RemoveAllNamespaces(string xmlDocument)
+		{
+			return RemoveAllNamespaces(XElement.Parse(xmlDocument)).ToString();
+		}
+
+		private static XElement RemoveAllNamespaces(XElement xmlDocument)
+		{
+			XElement xElement;
+			if (!xmlDocument.HasElements)
+			{
+				xElement = new XElement(xmlDocument.Name.LocalName);
+				xElement.Value = xmlDocument.Value;
+				foreach (XAttribute item in xmlDocument.Attributes())
+				{
+					xElement.Add(item);
+				}
+			}
+			else
+			{
+				object content = xmlDocument.Elements().Select((XElement el) => RemoveAllNamespaces(el));
+				xElement = new XElement(xmlDocument.Name.LocalName, content);
+			}
+			return xElement;
+		}
+
+		public static string procesDictionariesPrev(string referenceJson)
+		{
+			Dictionary<string, string> dictionary = new Dictionary<string, string>
+			{
+				{
+					"AggregationType\":0",
+					"AggregationType\": \"Asc\""
+				},
+				{
+					"AggregationType\": 1",
+					"AggregationType\": \"AscDesc\""
+				},
+				{
+					"ApplicationType\": 0",
+					"ApplicationType\": \"NA\""
+				},
+				{
+					"ApplicationType\": 1",
+					"ApplicationType\": \"Comercial\""
+				},
+				{
+					"ApplicationType\":2",
+					"ApplicationType\": \"Contabilidad\""
+				},
+				{
+					"ApplicationType\": 3",
+					"ApplicationType\": \"Bancos\""
+				},
+				{
+					"ApplicationType\": 4",
+					"ApplicationType\": \"ADD\""
+				}
+			};
+			foreach (KeyValuePair<string, string> item in dictionary)
+			{
+				referenceJson = referenceJson.Replace(item.Key, item.Value);
+			}
+			return referenceJson;
+		}
+
+		public static string procesDictionaries(string referenceJson)
+		{
+			foreach (KeyValuePair<string, string> dictioanryRef in dictioanryRefs)
+			{
+				referenceJson = referenceJson.Replace(dictioanryRef.Key, dictioanryRef.Value);
+			}
+			foreach (KeyValuePair<string, string> dictioanryAtr in dictioanryAtrs)
+			{
+				referenceJson = referenceJson.Replace(dictioanryAtr.Key, dictioanryAtr.Value);
+			}
+			return referenceJson;
+		}
+
+		static StaticCommon()
+		{
+			dictioanryRefs = new Dictionary<string, string>
+			{
+				{
+					"AggregationType\":0",
+					"AggregationType\": \"Asc\""
+				},
+				{
+					"AggregationType\":1",
+					"AggregationType\": \"AscDesc\""
+				},
+				{
+					"ApplicationType\":0",
+					"ApplicationType\": \"NA\""
+				},
+				{
+					"ApplicationType\":1",
+					"ApplicationType\": \"Comercial\""
+				},
+				{
+					"ApplicationType\":2",
+					"ApplicationType\": \"Contabilidad\""
+				},
+				{
+					"ApplicationType\":3",
+					"ApplicationType\": \"Bancos\""
+				},
+				{
+					"ApplicationType\":4",
+					"ApplicationType\": \"ADD\""
+				}
+			};
+			dictioanryAtrs = new Dictionary<string, string>
+			{
+				{
+					"Guid\":",
+					"@Guid\":"
+				},
+				{
+					"AggregationType\":",
+					"@AggregationType\":"
+				},
+				{
+					"ApplicationType\":",
+					"@ApplicationType\":"
+				},
+				{
+					"Comment\":",
+					"@Comment\":"
+				}
+			};
+			itemReference = "DocumentReferences";
+			itenPathDocto = "path";
+			itenFechaDocto = "fecha";
+			emptyRefer = "{\"DocumentRef\":[]}";
+			uuidtam = 41;
+			fecha = 22;
+			serie = 27;
+			folio = 27;
+			rfc = 15;
+			total = 26;
+			doctoConta = 70;
+		}
+	}
+}

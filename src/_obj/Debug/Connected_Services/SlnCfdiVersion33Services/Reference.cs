@@ -1,0 +1,140 @@
+namespace FixAsosiationConta33.sacisecurity {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="sacisecurity.ISecurityServices")]
+    public interface ISecurityServices {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISecurityServices/Login", ReplyAction="http://tempuri.org/ISecurityServices/LoginResponse")]
+        FixAsosiationConta33.sacisecurity.Session Login(FixAsosiationConta33.sacisecurity.Session session);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISecurityServices/Login", ReplyAction="http://tempuri.org/ISecurityServices/LoginResponse")]
+        System.Threading.Tasks.Task<FixAsosiationConta33.sacisecurity.Session> LoginAsync(FixAsosiationConta33.sacisecurity.Session session);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISecurityServices/Release", ReplyAction="http://tempuri.org/ISecurityServices/ReleaseResponse")]
+        void Release(FixAsosiationConta33.sacisecurity.Session session);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISecurityServices/Release", ReplyAction="http://tempuri.org/ISecurityServices/ReleaseResponse")]
+        System.Threading.Tasks.Task ReleaseAsync(FixAsosiationConta33.sacisecurity.Session session);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISecurityServices/Authorize", ReplyAction="http://tempuri.org/ISecurityServices/AuthorizeResponse")]
+        bool Authorize(string guidSession, System.Guid guidFeature);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISecurityServices/Authorize", ReplyAction="http://tempuri.org/ISecurityServices/AuthorizeResponse")]
+        System.Threading.Tasks.Task<bool> AuthorizeAsync(string guidSession, System.Guid guidFeature);
+    }
+}
+
+namespace FixAsosiationConta33.sessions {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="sessions.ISessionServices")]
+    public interface ISessionServices {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISessionServices/Ping", ReplyAction="http://tempuri.org/ISessionServices/PingResponse")]
+        void Ping();
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISessionServices/Ping", ReplyAction="http://tempuri.org/ISessionServices/PingResponse")]
+        System.Threading.Tasks.Task PingAsync();
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISessionServices/GetSessions", ReplyAction="http://tempuri.org/ISessionServices/GetSessionsResponse")]
+        FixAsosiationConta33.sessions.Session[] GetSessions();
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISessionServices/GetSessions", ReplyAction="http://tempuri.org/ISessionServices/GetSessionsResponse")]
+        System.Threading.Tasks.Task<FixAsosiationConta33.sessions.Session[]> GetSessionsAsync();
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISessionServices/SetValue", ReplyAction="http://tempuri.org/ISessionServices/SetValueResponse")]
+        void SetValue(FixAsosiationConta33.sessions.Session session, string name, string value);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISessionServices/SetValue", ReplyAction="http://tempuri.org/ISessionServices/SetValueResponse")]
+        System.Threading.Tasks.Task SetValueAsync(FixAsosiationConta33.sessions.Session session, string name, string value);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISessionServices/SetValueExt", ReplyAction="http://tempuri.org/ISessionServices/SetValueExtResponse")]
+        void SetValueExt(FixAsosiationConta33.sessions.Session session, string name, string value);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISessionServices/SetValueExt", ReplyAction="http://tempuri.org/ISessionServices/SetValueExtResponse")]
+        System.Threading.Tasks.Task SetValueExtAsync(FixAsosiationConta33.sessions.Session session, string name, string value);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISessionServices/GetValue", ReplyAction="http://tempuri.org/ISessionServices/GetValueResponse")]
+        string GetValue(FixAsosiationConta33.sessions.Session session, string name);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISessionServices/GetValue", ReplyAction="http://tempuri.org/ISessionServices/GetValueResponse")]
+        System.Threading.Tasks.Task<string> GetValueAsync(FixAsosiationConta33.sessions.Session session, string name);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISessionServices/GetValueExt", ReplyAction="http://tempuri.org/ISessionServices/GetValueExtResponse")]
+        string GetValueExt(FixAsosiationConta33.sessions.Session session, string name, int chunk);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISessionServices/GetValueExt", ReplyAction="http://tempuri.org/ISessionServices/GetValueExtResponse")]
+        System.Threading.Tasks.Task<string> GetValueExtAsync(FixAsosiationConta33.sessions.Session session, string name, int chunk);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISessionServices/RemoveValue", ReplyAction="http://tempuri.org/ISessionServices/RemoveValueResponse")]
+        void RemoveValue(string strsession, string name);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISessionServices/RemoveValue", ReplyAction="http://tempuri.org/ISessionServices/RemoveValueResponse")]
+        System.Threading.Tasks.Task RemoveValueAsync(string strsession, string name);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISessionServices/GetValueLength", ReplyAction="http://tempuri.org/ISessionServices/GetValueLengthResponse")]
+        int GetValueLength(FixAsosiationConta33.sessions.Session session, string name);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISessionServices/GetValueLength", ReplyAction="http://tempuri.org/ISessionServices/GetValueLengthResponse")]
+        System.Threading.Tasks.Task<int> GetValueLengthAsync(FixAsosiationConta33.sessions.Session session, string name);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISessionServices/GetValues", ReplyAction="http://tempuri.org/ISessionServices/GetValuesResponse")]
+        string[] GetValues(FixAsosiationConta33.sessions.Session session);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISessionServices/GetValues", ReplyAction="http://tempuri.org/ISessionServices/GetValuesResponse")]
+        System.Threading.Tasks.Task<string[]> GetValuesAsync(FixAsosiationConta33.sessions.Session session);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISessionServices/SetSession", ReplyAction="http://tempuri.org/ISessionServices/SetSessionResponse")]
+        FixAsosiationConta33.sessions.Session SetSession(FixAsosiationConta33.sessions.Session session);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISessionServices/SetSession", ReplyAction="http://tempuri.org/ISessionServices/SetSessionResponse")]
+        System.Threading.Tasks.Task<FixAsosiationConta33.sessions.Session> SetSessionAsync(FixAsosiationConta33.sessions.Session session);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISessionServices/Release", ReplyAction="http://tempuri.org/ISessionServices/ReleaseResponse")]
+        void Release(FixAsosiationConta33.sessions.Session session);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISessionServices/Release", ReplyAction="http://tempuri.org/ISessionServices/ReleaseResponse")]
+        System.Threading.Tasks.Task ReleaseAsync(FixAsosiationConta33.sessions.Session session);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISessionServices/GetSession", ReplyAction="http://tempuri.org/ISessionServices/GetSessionResponse")]
+        FixAsosiationConta33.sessions.Session GetSession(FixAsosiationConta33.sessions.Session session);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISessionServices/GetSession", ReplyAction="http://tempuri.org/ISessionServices/GetSessionResponse")]
+        System.Threading.Tasks.Task<FixAsosiationConta33.sessions.Session> GetSessionAsync(FixAsosiationConta33.sessions.Session session);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISessionServices/SetValueObSession", ReplyAction="http://tempuri.org/ISessionServices/SetValueObSessionResponse")]
+        void SetValueObSession(FixAsosiationConta33.sessions.Session session, string name, FixAsosiationConta33.sessions.ObSession value);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISessionServices/SetValueObSession", ReplyAction="http://tempuri.org/ISessionServices/SetValueObSessionResponse")]
+        System.Threading.Tasks.Task SetValueObSessionAsync(FixAsosiationConta33.sessions.Session session, string name, FixAsosiationConta33.sessions.ObSession value);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISessionServices/GetValueObSession", ReplyAction="http://tempuri.org/ISessionServices/GetValueObSessionResponse")]
+        FixAsosiationConta33.sessions.ObSession GetValueObSession(FixAsosiationConta33.sessions.Session session, string name);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISessionServices/GetValueObSession", ReplyAction="http://tempuri.org/ISessionServices/GetValueObSessionResponse")]
+        System.Threading.Tasks.Task<FixAsosiationConta33.sessions.ObSession> GetValueObSessionAsync(FixAsosiationConta33.sessions.Session session, string name);
+    }
+}
+
+namespace FixAsosiationConta33.saci {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="saci.ISaciServices")]
+    public interface ISaciServices {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISaciServices/Ping", ReplyAction="http://tempuri.org/ISaciServices/PingResponse")]
+        void Ping();
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISaciServices/Ping", ReplyAction="http://tempuri.org/ISaciServices/PingResponse")]
+        System.Threading.Tasks.Task PingAsync();
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISaciServices/GetProducts", ReplyAction="http://tempuri.org/ISaciServices/GetProductsResponse")]
+        FixAsosiationConta33.saci.ProductsInfo GetProducts();
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISaciServices/GetProducts", ReplyAction="http://tempuri.org/ISaciServices/GetProductsResponse")]
+        System.Threading.Tasks.Task<FixAsosiationConta33.saci.ProductsInfo> GetProductsAsync();
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISaciServices/GetApplicationInfo", ReplyAction="http://tempuri.org/ISaciServices/GetApplicationInfoResponse")]
+        FixAsosiationConta33.saci.ApplicationInfo GetApplicationInfo();
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISaciServices/GetApplicationInfo", ReplyAction="http://tempuri.org/ISaciServices/GetApplicationInfoResponse")]
+        System.Threading.Tasks.Task<FixAsosiationConta33.saci.ApplicationInfo> GetApplicationInfoAsync();
+    }
+}
