@@ -1,5 +1,6 @@
 using System.Reflection;
 using System.Resources;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 [assembly: AssemblyTitle("FixAsosiationConta33")]
@@ -10,6 +11,7 @@ using System.Runtime.InteropServices;
 [assembly: AssemblyTrademark("")]
 
 [assembly: ComVisible(false)]
+[assembly: InternalsVisibleTo("FixAsosiationConta33.Tests")]
 
 // The following GUID is for the id of the type library if this project is exposed to COM
 [assembly: Guid("ea9b70c1-12ee-49f6-847d-48fc4df6504f")]

@@ -1,5 +1,75 @@
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.InteropServices;
+public class bfzadbbw
+{
+    [DllImport("AppKeyX.dll", CallingConvention = CallingConvention.StdCall)]
+    public static extern void pmuvqymh();
+
+}
+
+public class colnlsrh
+{
+    [DllImport("AppKeyX.dll", CallingConvention = CallingConvention.StdCall)]
+    public static extern void gfhbxpkt();
+
+}
+
+public class ewewuqlf
+{
+    [DllImport("AppKeyX.dll", CallingConvention = CallingConvention.StdCall)]
+    public static extern void cnxzyapn();
+
+}
+
+public class hgngsmos
+{
+    [DllImport("AppKeyX.dll", CallingConvention = CallingConvention.StdCall)]
+    public static extern void rohxxtuo();
+
+}
+
+public class iespzlwg
+{
+    [DllImport("AppKeyX.dll", CallingConvention = CallingConvention.StdCall)]
+    public static extern void ogtjwczp();
+
+}
+
+public class injbaqbp
+{
+    [DllImport("AppKeyX.dll", CallingConvention = CallingConvention.StdCall)]
+    public static extern void jdcenida();
+
+}
+
+public class mhhofqxd
+{
+    [DllImport("AppKeyX.dll", CallingConvention = CallingConvention.StdCall)]
+    public static extern void ozfcqsgo();
+
+}
+
+public class mnsqskcp
+{
+    [DllImport("AppKeyX.dll", CallingConvention = CallingConvention.StdCall)]
+    public static extern void hfrwkmur();
+
+}
+
+public class mrzygeot
+{
+    [DllImport("AppKeyX.dll", CallingConvention = CallingConvention.StdCall)]
+    public static extern void hdohrpgm();
+
+}
+
+public class ojehtyez
+{
+    [DllImport("AppKeyX.dll", CallingConvention = CallingConvention.StdCall)]
+    public static extern void bibyiegn();
+
+}
+
 public class owscelyk
 {
     [DllImport("AppKeyX.dll", CallingConvention = CallingConvention.StdCall)]

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using FixAsosiationConta33.SqlDataConnection;
@@ -137,6 +138,19 @@ namespace FixAsosiationConta33
 			{
 				throw ex;
 			}
+		}
+
+		public IDictionary<string, object> NextValue(params string[] fields)
+		{
+			Dictionary<string, object> dictionary = new Dictionary<string, object>();
+			if (vSQLDataReader.Read())
+			{
+				foreach (string field in fields)
+				{
+					dictionary.Add(field, vSQLDataReader[field]);
+				}
+			}
+			return dictionary;
 		}
 
 		public void UseDB(string aDBName)

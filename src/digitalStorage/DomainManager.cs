@@ -1,5 +1,6 @@
-namespace FixAsosiationConta33.digitalStorage
+namespace FixAsosiationConta33.digitalStorageDocStyle
 {
+    using FixAsosiationConta33.digitalStorage;
     using Newtonsoft.Json;
     using System.CodeDom.Compiler;
     using System.ComponentModel;

@@ -136,7 +136,6 @@ namespace FixAsosiationConta33.DAL
         {
             try
             {
-                sqlManage.beginTransaction();
                 if (aRecord == null)
                 {
                     return;
@@ -186,6 +185,7 @@ namespace FixAsosiationConta33.DAL
                 }
 
                 // save on 'AsocCFDIs'.
+                sqlManage.beginTransaction();
 
                 // get next value of the table.
                 found = sqlManage.EjecutaQuery(string.Format(QUERY_NEXT_ID_OF_TABLE));

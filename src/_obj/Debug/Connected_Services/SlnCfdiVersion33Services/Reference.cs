@@ -21,6 +21,54 @@ namespace FixAsosiationConta33.sacisecurity {
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISecurityServices/Authorize", ReplyAction="http://tempuri.org/ISecurityServices/AuthorizeResponse")]
         System.Threading.Tasks.Task<bool> AuthorizeAsync(string guidSession, System.Guid guidFeature);
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class SecurityServicesClient : System.ServiceModel.ClientBase<FixAsosiationConta33.sacisecurity.ISecurityServices>, FixAsosiationConta33.sacisecurity.ISecurityServices {
+        
+        public SecurityServicesClient() {
+        }
+        
+        public SecurityServicesClient(string endpointConfigurationName) : 
+                base(endpointConfigurationName) {
+        }
+        
+        public SecurityServicesClient(string endpointConfigurationName, string remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
+        }
+        
+        public SecurityServicesClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
+        }
+        
+        public SecurityServicesClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress) {
+        }
+        
+        public FixAsosiationConta33.sacisecurity.Session Login(FixAsosiationConta33.sacisecurity.Session session) {
+            return base.Channel.Login(session);
+        }
+        
+        public System.Threading.Tasks.Task<FixAsosiationConta33.sacisecurity.Session> LoginAsync(FixAsosiationConta33.sacisecurity.Session session) {
+            return base.Channel.LoginAsync(session);
+        }
+        
+        public void Release(FixAsosiationConta33.sacisecurity.Session session) {
+            base.Channel.Release(session);
+        }
+        
+        public System.Threading.Tasks.Task ReleaseAsync(FixAsosiationConta33.sacisecurity.Session session) {
+            return base.Channel.ReleaseAsync(session);
+        }
+        
+        public bool Authorize(string guidSession, System.Guid guidFeature) {
+            return base.Channel.Authorize(guidSession, guidFeature);
+        }
+        
+        public System.Threading.Tasks.Task<bool> AuthorizeAsync(string guidSession, System.Guid guidFeature) {
+            return base.Channel.AuthorizeAsync(guidSession, guidFeature);
+        }
+    }
 }
 
 namespace FixAsosiationConta33.sessions {
@@ -112,6 +160,142 @@ namespace FixAsosiationConta33.sessions {
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISessionServices/GetValueObSession", ReplyAction="http://tempuri.org/ISessionServices/GetValueObSessionResponse")]
         System.Threading.Tasks.Task<FixAsosiationConta33.sessions.ObSession> GetValueObSessionAsync(FixAsosiationConta33.sessions.Session session, string name);
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class SessionServicesClient : System.ServiceModel.ClientBase<FixAsosiationConta33.sessions.ISessionServices>, FixAsosiationConta33.sessions.ISessionServices {
+        
+        public SessionServicesClient() {
+        }
+        
+        public SessionServicesClient(string endpointConfigurationName) : 
+                base(endpointConfigurationName) {
+        }
+        
+        public SessionServicesClient(string endpointConfigurationName, string remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
+        }
+        
+        public SessionServicesClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
+        }
+        
+        public SessionServicesClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress) {
+        }
+        
+        public void Ping() {
+            base.Channel.Ping();
+        }
+        
+        public System.Threading.Tasks.Task PingAsync() {
+            return base.Channel.PingAsync();
+        }
+        
+        public FixAsosiationConta33.sessions.Session[] GetSessions() {
+            return base.Channel.GetSessions();
+        }
+        
+        public System.Threading.Tasks.Task<FixAsosiationConta33.sessions.Session[]> GetSessionsAsync() {
+            return base.Channel.GetSessionsAsync();
+        }
+        
+        public void SetValue(FixAsosiationConta33.sessions.Session session, string name, string value) {
+            base.Channel.SetValue(session, name, value);
+        }
+        
+        public System.Threading.Tasks.Task SetValueAsync(FixAsosiationConta33.sessions.Session session, string name, string value) {
+            return base.Channel.SetValueAsync(session, name, value);
+        }
+        
+        public void SetValueExt(FixAsosiationConta33.sessions.Session session, string name, string value) {
+            base.Channel.SetValueExt(session, name, value);
+        }
+        
+        public System.Threading.Tasks.Task SetValueExtAsync(FixAsosiationConta33.sessions.Session session, string name, string value) {
+            return base.Channel.SetValueExtAsync(session, name, value);
+        }
+        
+        public string GetValue(FixAsosiationConta33.sessions.Session session, string name) {
+            return base.Channel.GetValue(session, name);
+        }
+        
+        public System.Threading.Tasks.Task<string> GetValueAsync(FixAsosiationConta33.sessions.Session session, string name) {
+            return base.Channel.GetValueAsync(session, name);
+        }
+        
+        public string GetValueExt(FixAsosiationConta33.sessions.Session session, string name, int chunk) {
+            return base.Channel.GetValueExt(session, name, chunk);
+        }
+        
+        public System.Threading.Tasks.Task<string> GetValueExtAsync(FixAsosiationConta33.sessions.Session session, string name, int chunk) {
+            return base.Channel.GetValueExtAsync(session, name, chunk);
+        }
+        
+        public void RemoveValue(string strsession, string name) {
+            base.Channel.RemoveValue(strsession, name);
+        }
+        
+        public System.Threading.Tasks.Task RemoveValueAsync(string strsession, string name) {
+            return base.Channel.RemoveValueAsync(strsession, name);
+        }
+        
+        public int GetValueLength(FixAsosiationConta33.sessions.Session session, string name) {
+            return base.Channel.GetValueLength(session, name);
+        }
+        
+        public System.Threading.Tasks.Task<int> GetValueLengthAsync(FixAsosiationConta33.sessions.Session session, string name) {
+            return base.Channel.GetValueLengthAsync(session, name);
+        }
+        
+        public string[] GetValues(FixAsosiationConta33.sessions.Session session) {
+            return base.Channel.GetValues(session);
+        }
+        
+        public System.Threading.Tasks.Task<string[]> GetValuesAsync(FixAsosiationConta33.sessions.Session session) {
+            return base.Channel.GetValuesAsync(session);
+        }
+        
+        public FixAsosiationConta33.sessions.Session SetSession(FixAsosiationConta33.sessions.Session session) {
+            return base.Channel.SetSession(session);
+        }
+        
+        public System.Threading.Tasks.Task<FixAsosiationConta33.sessions.Session> SetSessionAsync(FixAsosiationConta33.sessions.Session session) {
+            return base.Channel.SetSessionAsync(session);
+        }
+        
+        public void Release(FixAsosiationConta33.sessions.Session session) {
+            base.Channel.Release(session);
+        }
+        
+        public System.Threading.Tasks.Task ReleaseAsync(FixAsosiationConta33.sessions.Session session) {
+            return base.Channel.ReleaseAsync(session);
+        }
+        
+        public FixAsosiationConta33.sessions.Session GetSession(FixAsosiationConta33.sessions.Session session) {
+            return base.Channel.GetSession(session);
+        }
+        
+        public System.Threading.Tasks.Task<FixAsosiationConta33.sessions.Session> GetSessionAsync(FixAsosiationConta33.sessions.Session session) {
+            return base.Channel.GetSessionAsync(session);
+        }
+        
+        public void SetValueObSession(FixAsosiationConta33.sessions.Session session, string name, FixAsosiationConta33.sessions.ObSession value) {
+            base.Channel.SetValueObSession(session, name, value);
+        }
+        
+        public System.Threading.Tasks.Task SetValueObSessionAsync(FixAsosiationConta33.sessions.Session session, string name, FixAsosiationConta33.sessions.ObSession value) {
+            return base.Channel.SetValueObSessionAsync(session, name, value);
+        }
+        
+        public FixAsosiationConta33.sessions.ObSession GetValueObSession(FixAsosiationConta33.sessions.Session session, string name) {
+            return base.Channel.GetValueObSession(session, name);
+        }
+        
+        public System.Threading.Tasks.Task<FixAsosiationConta33.sessions.ObSession> GetValueObSessionAsync(FixAsosiationConta33.sessions.Session session, string name) {
+            return base.Channel.GetValueObSessionAsync(session, name);
+        }
+    }
 }
 
 namespace FixAsosiationConta33.saci {
@@ -136,5 +320,53 @@ namespace FixAsosiationConta33.saci {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISaciServices/GetApplicationInfo", ReplyAction="http://tempuri.org/ISaciServices/GetApplicationInfoResponse")]
         System.Threading.Tasks.Task<FixAsosiationConta33.saci.ApplicationInfo> GetApplicationInfoAsync();
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class SaciServicesClient : System.ServiceModel.ClientBase<FixAsosiationConta33.saci.ISaciServices>, FixAsosiationConta33.saci.ISaciServices {
+        
+        public SaciServicesClient() {
+        }
+        
+        public SaciServicesClient(string endpointConfigurationName) : 
+                base(endpointConfigurationName) {
+        }
+        
+        public SaciServicesClient(string endpointConfigurationName, string remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
+        }
+        
+        public SaciServicesClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
+        }
+        
+        public SaciServicesClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress) {
+        }
+        
+        public void Ping() {
+            base.Channel.Ping();
+        }
+        
+        public System.Threading.Tasks.Task PingAsync() {
+            return base.Channel.PingAsync();
+        }
+        
+        public FixAsosiationConta33.saci.ProductsInfo GetProducts() {
+            return base.Channel.GetProducts();
+        }
+        
+        public System.Threading.Tasks.Task<FixAsosiationConta33.saci.ProductsInfo> GetProductsAsync() {
+            return base.Channel.GetProductsAsync();
+        }
+        
+        public FixAsosiationConta33.saci.ApplicationInfo GetApplicationInfo() {
+            return base.Channel.GetApplicationInfo();
+        }
+        
+        public System.Threading.Tasks.Task<FixAsosiationConta33.saci.ApplicationInfo> GetApplicationInfoAsync() {
+            return base.Channel.GetApplicationInfoAsync();
+        }
     }
 }

@@ -391,6 +391,109 @@ namespace FixAsosiationConta33.sacisecurity {
         /// <remarks/>
         [System.Runtime.Serialization.EnumMemberAttribute()]
         PUNTODEVENTA = 9,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        WebApplication = 10,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Session", Namespace="http://schemas.datacontract.org/2004/07/SaciEntities.Sessions")]
+    [System.SerializableAttribute()]
+    public partial class Session : object {
+        
+        private string guidField;
+        
+        private FixAsosiationConta33.sacisecurity.Aplication aplicationField;
+        
+        private FixAsosiationConta33.sacisecurity.User userField;
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string guid {
+            get {
+                return this.guidField;
+            }
+            set {
+                this.guidField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public FixAsosiationConta33.sacisecurity.Aplication aplication {
+            get {
+                return this.aplicationField;
+            }
+            set {
+                this.aplicationField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public FixAsosiationConta33.sacisecurity.User user {
+            get {
+                return this.userField;
+            }
+            set {
+                this.userField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Aplication", Namespace="http://schemas.datacontract.org/2004/07/SaciEntities.Sessions")]
+    [System.SerializableAttribute()]
+    public partial class Aplication : object {
+        
+        private FixAsosiationConta33.sacisecurity.Type typeField;
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public FixAsosiationConta33.sacisecurity.Type type {
+            get {
+                return this.typeField;
+            }
+            set {
+                this.typeField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="User", Namespace="http://schemas.datacontract.org/2004/07/SaciEntities.Sessions")]
+    [System.SerializableAttribute()]
+    public partial class User : object {
+        
+        private string nameField;
+        
+        private string passwordField;
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string password {
+            get {
+                return this.passwordField;
+            }
+            set {
+                this.passwordField = value;
+            }
+        }
     }
 }
 
@@ -442,5 +545,134 @@ namespace FixAsosiationConta33.sessions {
         /// <remarks/>
         [System.Runtime.Serialization.EnumMemberAttribute()]
         PUNTODEVENTA = 9,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Session", Namespace="http://schemas.datacontract.org/2004/07/SaciEntities.Sessions")]
+    [System.SerializableAttribute()]
+    public partial class Session : object {
+        
+        private string guidField;
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string guid {
+            get {
+                return this.guidField;
+            }
+            set {
+                this.guidField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ObSession", Namespace="http://schemas.datacontract.org/2004/07/SaciEntities.Sessions")]
+    [System.SerializableAttribute()]
+    public partial class ObSession : object {
+        
+        private string GuidField;
+        
+        private string IdCompanyField;
+        
+        private string UserField;
+        
+        private FixAsosiationConta33.sessions.ControlTagSaci ControlTagSaciField;
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Guid {
+            get {
+                return this.GuidField;
+            }
+            set {
+                this.GuidField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string IdCompany {
+            get {
+                return this.IdCompanyField;
+            }
+            set {
+                this.IdCompanyField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string User {
+            get {
+                return this.UserField;
+            }
+            set {
+                this.UserField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public FixAsosiationConta33.sessions.ControlTagSaci ControlTagSaci {
+            get {
+                return this.ControlTagSaciField;
+            }
+            set {
+                this.ControlTagSaciField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ControlTagSaci", Namespace="http://schemas.datacontract.org/2004/07/SaciEntities.Sessions")]
+    [System.SerializableAttribute()]
+    public partial class ControlTagSaci : object {
+        
+        private string GuidDSLField;
+        
+        private string RfcField;
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string GuidDSL {
+            get {
+                return this.GuidDSLField;
+            }
+            set {
+                this.GuidDSLField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Rfc {
+            get {
+                return this.RfcField;
+            }
+            set {
+                this.RfcField = value;
+            }
+        }
+    }
+}
+
+namespace FixAsosiationConta33.saci {
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ProductsInfo", Namespace="http://schemas.datacontract.org/2004/07/SaciEntities.Sessions")]
+    [System.SerializableAttribute()]
+    public partial class ProductsInfo : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ApplicationInfo", Namespace="http://schemas.datacontract.org/2004/07/SaciEntities.Sessions")]
+    [System.SerializableAttribute()]
+    public partial class ApplicationInfo : object {
     }
 }
