@@ -38,7 +38,6 @@ class TdsSession
 {
     const byte Prelogin = 0x12, Login7 = 0x10, SqlBatch = 0x01, TransactionManager = 0x0E, Attention = 0x06;
     const ushort DoneMore = 0x01, DoneError = 0x02, DoneCount = 0x10, DoneAttention = 0x20;
-    static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };
     static long nextTransaction;
 
     readonly TcpClient client;
@@ -67,7 +66,7 @@ class TdsSession
                 {
                     case Prelogin: SendPrelogin(); continue;
                     case Login7: OnLogin(message, response); break;
-                    case SqlBatch: OnBatch(Encoding.Unicode.GetString(message, SkipHeaders(message), message.Length - SkipHeaders(message)), response); break;
+                    case SqlBatch: OnBatch(Encoding.Unicode.GetString(message.AsSpan(SkipHeaders(message))), response); break;
                     case TransactionManager: OnTransaction(message, response); break;
                     case Attention: response.Done(DoneAttention, 0, 0); break;
                     default: response.Error(50000, $"Packet type {type} is not supported by the stand-in."); response.Done(DoneError, 0, 0); break;
@@ -177,7 +176,7 @@ class TdsSession
             return;
         }
         response.EnvChange(1, databaseName, "master");
-        response.EnvChangeBytes(7, Collation, new byte[0]);
+        response.EnvChangeBytes(7, TokenWriter.Collation, new byte[0]);
         response.EnvChange(4, packetSize.ToString(), packetSize.ToString());
         response.LoginAck();
         if ((login[27] & 0x10) != 0)
@@ -375,6 +374,8 @@ static class ColumnTypes
 /// <summary>Writes TDS tokens (little-endian) into a response.</summary>
 class TokenWriter
 {
+    /// <summary>SQL_Latin1_General_CP1_CI_AS.</summary>
+    public static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };
     readonly MemoryStream buffer = new MemoryStream();
     readonly BinaryWriter writer;
 
@@ -445,7 +446,7 @@ class TokenWriter
                 case ColumnType.BigInt: writer.Write(new byte[] { 0x26, 8 }); break;
                 case ColumnType.Bit: writer.Write(new byte[] { 0x68, 1 }); break;
                 case ColumnType.Float: writer.Write(new byte[] { 0x6D, 8 }); break;
-                default: writer.Write((byte)0xE7); writer.Write((ushort)0xFFFF); writer.Write(new byte[] { 0x09, 0x04, 0xD0, 0x00, 0x34 }); break;
+                default: writer.Write((byte)0xE7); writer.Write((ushort)0xFFFF); writer.Write(Collation); break;
             }
             writer.Write(BVarChar(names[i]));
         }
