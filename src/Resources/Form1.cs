@@ -13,10 +13,6 @@ namespace FixAsosiationConta33
 
 		private TextBox txtCarpeta;
 
-		private Button btnExaminar;
-
-		private Button btnProcesar;
-
 		public Form1()
 		{
 			Label lblEmpresa = new Label();
@@ -30,11 +26,11 @@ namespace FixAsosiationConta33
 			lblCarpeta.SetBounds(12, 75, 440, 20);
 			txtCarpeta = new TextBox();
 			txtCarpeta.SetBounds(12, 98, 340, 24);
-			btnExaminar = new Button();
+			Button btnExaminar = new Button();
 			btnExaminar.Text = "Examinar...";
 			btnExaminar.SetBounds(360, 96, 92, 26);
 			btnExaminar.Click += btnExaminar_Click;
-			btnProcesar = new Button();
+			Button btnProcesar = new Button();
 			btnProcesar.Text = "Reconstruir";
 			btnProcesar.SetBounds(332, 140, 120, 30);
 			btnProcesar.Click += btnProcesar_Click;
