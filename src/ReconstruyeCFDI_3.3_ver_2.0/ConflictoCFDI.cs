@@ -225,7 +225,7 @@ namespace FixAsosiationConta33
                         }
                         catch (ArgumentException ex)
                         {
-                            throw ex;
+                            // another selected file holds the same CFDI (UUID): the first one is kept.
                         }
                     }
                     readXmls.Increment(1);

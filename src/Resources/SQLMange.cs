@@ -51,6 +51,7 @@ namespace FixAsosiationConta33
 					vSQLDataReader.Close();
 				}
 				vSQLTransaction.Commit();
+				vSQLTransaction = null;
 			}
 		}
 
@@ -63,6 +64,7 @@ namespace FixAsosiationConta33
 					vSQLDataReader.Close();
 				}
 				vSQLTransaction.Rollback();
+				vSQLTransaction = null;
 			}
 		}
 

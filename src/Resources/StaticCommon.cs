@@ -104,7 +104,7 @@ namespace FixAsosiationConta33
 			{
 				xElement = new XElement(xmlDocument.Name.LocalName);
 				xElement.Value = xmlDocument.Value;
-				foreach (XAttribute item in xmlDocument.Attributes())
+				foreach (XAttribute item in xmlDocument.Attributes().Where((XAttribute at) => at.Name != "xmlns"))
 				{
 					xElement.Add(item);
 				}
@@ -112,7 +112,7 @@ namespace FixAsosiationConta33
 			else
 			{
 				object content = xmlDocument.Elements().Select((XElement el) => RemoveAllNamespaces(el));
-				xElement = new XElement(xmlDocument.Name.LocalName, content);
+				xElement = new XElement(xmlDocument.Name.LocalName, content, xmlDocument.Attributes().Where((XAttribute at) => at.Name != "xmlns"));
 			}
 			return xElement;
 		}
@@ -126,15 +126,15 @@ namespace FixAsosiationConta33
 					"AggregationType\": \"Asc\""
 				},
 				{
-					"AggregationType\": 1",
+					"AggregationType\":1",
 					"AggregationType\": \"AscDesc\""
 				},
 				{
-					"ApplicationType\": 0",
+					"ApplicationType\":0",
 					"ApplicationType\": \"NA\""
 				},
 				{
-					"ApplicationType\": 1",
+					"ApplicationType\":1",
 					"ApplicationType\": \"Comercial\""
 				},
 				{
@@ -142,11 +142,11 @@ namespace FixAsosiationConta33
 					"ApplicationType\": \"Contabilidad\""
 				},
 				{
-					"ApplicationType\": 3",
+					"ApplicationType\":3",
 					"ApplicationType\": \"Bancos\""
 				},
 				{
-					"ApplicationType\": 4",
+					"ApplicationType\":4",
 					"ApplicationType\": \"ADD\""
 				}
 			};

@@ -11,6 +11,7 @@ namespace FixAsosiationConta33.Tests
         {
             string folder = TestFiles.NewFolder();
             File.WriteAllText(Path.Combine(folder, "timbrado33.xml"), TestFiles.Cfdi("3.3", TestFiles.Timbre("AAAAAAAA-0000-4000-8000-000000000001")));
+            File.WriteAllText(Path.Combine(folder, "timbrado33 - copia.xml"), TestFiles.Cfdi("3.3", TestFiles.Timbre("AAAAAAAA-0000-4000-8000-000000000001")));
             File.WriteAllText(Path.Combine(folder, "sinTimbre33.xml"), TestFiles.Cfdi("3.3", ""));
             File.WriteAllText(Path.Combine(folder, "timbrado32.xml"), TestFiles.Cfdi("3.2", TestFiles.Timbre("AAAAAAAA-0000-4000-8000-000000000002")));
             File.WriteAllText(Path.Combine(folder, "noEsXml.xml"), "texto");

@@ -19,6 +19,7 @@ namespace FixAsosiationConta33.Tests
         private const string POLIZA_2 = "A1B2C3D4-0002-4000-8000-000000000002";
         private const string POLIZA_3 = "A1B2C3D4-0003-4000-8000-000000000003";
         private const string CHEQUE_1 = "B1B2C3D4-0001-4000-8000-000000000001";
+        private const string DEPOSITO_1 = "D1B2C3D4-0001-4000-8000-000000000001";
 
         private static DataTable Query(string sql)
         {
@@ -76,26 +77,32 @@ namespace FixAsosiationConta33.Tests
         {
             const string UUID_1 = "C0000000-0000-4000-8000-000000000001";
             const string UUID_2 = "C0000000-0000-4000-8000-000000000002";
+            const string UUID_3 = "C0000000-0000-4000-8000-000000000004";
             int next = CounterNext();
             LOG log = TestFiles.NewLog();
 
             FixAsocCFDIs.init(new Dictionary<string, string>
             {
                 { UUID_1, References(POLIZA_1, "Ingresos 1", "FFFFFFFF-0000-4000-8000-000000000000", "No existe") },
-                { UUID_2, References(CHEQUE_1, "Cheque 7") }
+                // a reference without Comment fails and is skipped, after one already saved.
+                { UUID_3, "{\"DocumentRef\":[{\"Guid\":\"" + POLIZA_3 + "\",\"AggregationType\":0,\"ApplicationType\":2}]}" },
+                { UUID_2, References(CHEQUE_1, "Cheque 7", DEPOSITO_1, "Deposito 4") }
             }, Company(), log);
 
-            DataTable rows = Query("SELECT Id, RowVersion, GuidRef, UUID, Referencia, AppType FROM AsocCFDIs WHERE UUID IN ('" + UUID_1 + "', '" + UUID_2 + "') ORDER BY Id");
-            Assert.Equal(2, rows.Rows.Count);
+            DataTable rows = Query("SELECT Id, RowVersion, GuidRef, UUID, Referencia, AppType FROM AsocCFDIs WHERE UUID IN ('" + UUID_1 + "', '" + UUID_2 + "', '" + UUID_3 + "') ORDER BY Id");
+            Assert.Equal(3, rows.Rows.Count);
             Assert.Equal(new object[] { next, next, POLIZA_1, UUID_1 }, rows.Rows[0].ItemArray.Take(4));
             Assert.Equal(new object[] { next + 1, next + 1, CHEQUE_1, UUID_2 }, rows.Rows[1].ItemArray.Take(4));
+            Assert.Equal(new object[] { next + 2, next + 2, DEPOSITO_1, UUID_2 }, rows.Rows[2].ItemArray.Take(4));
             Assert.Equal("Contabilidad", rows.Rows[0]["AppType"]);
-            AsocCFDIReferencia referencia = (AsocCFDIReferencia) new XmlSerializer(typeof(AsocCFDIReferencia)).Deserialize(new StringReader((string) rows.Rows[0]["Referencia"]));
-            Assert.Equal("Poliza", referencia.Documento.tipo);
-            Assert.Equal("Ingresos 1", referencia.Documento.cadReferencia);
-            Assert.Equal(5, referencia.Documento.edoPago);
-            Assert.Equal(next + 2, CounterNext());
-            Assert.Equal(new[] { "Ingresos 1".PadRight(70, '0') + UUID_1.PadRight(41), "Cheque 7".PadRight(70, '0') + UUID_2.PadRight(41) }, log.conta);
+            AsocCFDIReferencia[] referencias = rows.Rows.Cast<DataRow>().Select(row =>
+                (AsocCFDIReferencia) new XmlSerializer(typeof(AsocCFDIReferencia)).Deserialize(new StringReader((string) row["Referencia"]))).ToArray();
+            Assert.Equal(new[] { "Poliza", "Cheque", "Deposito" }, referencias.Select(referencia => referencia.Documento.tipo));
+            Assert.Equal("Ingresos 1", referencias[0].Documento.cadReferencia);
+            Assert.Equal(5, referencias[0].Documento.edoPago);
+            Assert.Equal(next + 3, CounterNext());
+            Assert.Equal(new[] { "Ingresos 1".PadRight(70, '0') + UUID_1.PadRight(41), "Cheque 7".PadRight(70, '0') + UUID_2.PadRight(41),
+                "Deposito 4".PadRight(70, '0') + UUID_2.PadRight(41) }, log.conta);
         }
 
         [Fact]

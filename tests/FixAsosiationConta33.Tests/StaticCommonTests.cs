@@ -1,5 +1,7 @@
 using System.IO;
+using System.Linq;
 using System.Xml;
+using System.Xml.Linq;
 using FixAsosiationConta33.model;
 using Newtonsoft.Json;
 using Xunit;
@@ -49,12 +51,22 @@ namespace FixAsosiationConta33.Tests
         [Fact]
         public void ProcesDictionariesPrevNamesTheApplicationType()
         {
-            string json = "{\"DocumentRef\":[{\"Guid\":\"G1\",\"AggregationType\":0,\"ApplicationType\":2,\"Comment\":\"Póliza 1\"}]}";
+            string json = "{\"DocumentRef\":[{\"Guid\":\"G1\",\"AggregationType\":0,\"ApplicationType\":2,\"Comment\":\"Póliza 1\"}," +
+                "{\"Guid\":\"G2\",\"AggregationType\":1,\"ApplicationType\":3,\"Comment\":\"Cheque 7\"}]}";
 
-            SaciReference reference = JsonConvert.DeserializeObject<SaciListReferences>(StaticCommon.procesDictionariesPrev(json)).DocumentRef[0];
+            SaciReference[] references = JsonConvert.DeserializeObject<SaciListReferences>(StaticCommon.procesDictionariesPrev(json)).DocumentRef.ToArray();
 
-            Assert.Equal("Contabilidad", reference.ApplicationType);
-            Assert.Equal("Asc", reference.AggregationType);
+            Assert.Equal(new[] { "Contabilidad", "Bancos" }, references.Select(reference => reference.ApplicationType));
+            Assert.Equal(new[] { "Asc", "AscDesc" }, references.Select(reference => reference.AggregationType));
+        }
+
+        [Fact]
+        public void RemoveAllNamespacesKeepsTheAttributesOfEveryElement()
+        {
+            string xml = "<Reference xmlns=\"urn:d\" Version=\"1\"><DocumentRef Guid=\"G1\"><Comment Text=\"a\" /></DocumentRef><Leaf xmlns=\"urn:l\" Id=\"2\" /></Reference>";
+
+            Assert.Equal(XElement.Parse("<Reference Version=\"1\"><DocumentRef Guid=\"G1\"><Comment Text=\"a\"></Comment></DocumentRef><Leaf Id=\"2\"></Leaf></Reference>").ToString(),
+                StaticCommon.RemoveAllNamespaces(xml));
         }
     }
 }

@@ -27,10 +27,10 @@ namespace FixAsosiationConta33.DAL
         private const string QUERY_FIND_DOCUMENT_TYPE_FROM_GUIDREF =
             "SELECT 'Poliza' as DocumentType FROM Polizas WHERE Guid='{0}'" +
             "UNION SELECT 'Cheque' as DocumentType FROM Cheques WHERE Guid='{0}'" +
-            "UNION SELECT 'Deposito' as DocumentType FROM Cheques WHERE Guid='{0}'" +
-            "UNION SELECT 'Egreso' as DocumentType FROM Cheques WHERE Guid='{0}'" +
-            "UNION SELECT 'Ingreso' as DocumentType FROM Cheques WHERE Guid='{0}'" +
-            "UNION SELECT 'Ingreso no depositado' as DocumentType FROM Cheques WHERE Guid='{0}'";
+            "UNION SELECT 'Deposito' as DocumentType FROM Depositos WHERE Guid='{0}'" +
+            "UNION SELECT 'Egreso' as DocumentType FROM Egresos WHERE Guid='{0}'" +
+            "UNION SELECT 'Ingreso' as DocumentType FROM Ingresos WHERE Guid='{0}'" +
+            "UNION SELECT 'Ingreso no depositado' as DocumentType FROM IngresosNoDepositados WHERE Guid='{0}'";
 
         /// <summary>
         /// Retrieve the next id in the table of the DB. For AsocCFDIs, it's the Id of the Counter of the name 'Id_AsocCFDI'.
