@@ -1,76 +1,3 @@
-namespace FixAsosiationConta33.sacisecurity {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="sacisecurity.ISecurityServices")]
-    public interface ISecurityServices {
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISecurityServices/Login", ReplyAction="http://tempuri.org/ISecurityServices/LoginResponse")]
-        FixAsosiationConta33.sacisecurity.Session Login(FixAsosiationConta33.sacisecurity.Session session);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISecurityServices/Login", ReplyAction="http://tempuri.org/ISecurityServices/LoginResponse")]
-        System.Threading.Tasks.Task<FixAsosiationConta33.sacisecurity.Session> LoginAsync(FixAsosiationConta33.sacisecurity.Session session);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISecurityServices/Release", ReplyAction="http://tempuri.org/ISecurityServices/ReleaseResponse")]
-        void Release(FixAsosiationConta33.sacisecurity.Session session);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISecurityServices/Release", ReplyAction="http://tempuri.org/ISecurityServices/ReleaseResponse")]
-        System.Threading.Tasks.Task ReleaseAsync(FixAsosiationConta33.sacisecurity.Session session);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISecurityServices/Authorize", ReplyAction="http://tempuri.org/ISecurityServices/AuthorizeResponse")]
-        bool Authorize(string guidSession, System.Guid guidFeature);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISecurityServices/Authorize", ReplyAction="http://tempuri.org/ISecurityServices/AuthorizeResponse")]
-        System.Threading.Tasks.Task<bool> AuthorizeAsync(string guidSession, System.Guid guidFeature);
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public class SecurityServicesClient : System.ServiceModel.ClientBase<FixAsosiationConta33.sacisecurity.ISecurityServices>, FixAsosiationConta33.sacisecurity.ISecurityServices {
-        
-        public SecurityServicesClient() {
-        }
-        
-        public SecurityServicesClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-        
-        public SecurityServicesClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        public SecurityServicesClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        public SecurityServicesClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(binding, remoteAddress) {
-        }
-        
-        public FixAsosiationConta33.sacisecurity.Session Login(FixAsosiationConta33.sacisecurity.Session session) {
-            return base.Channel.Login(session);
-        }
-        
-        public System.Threading.Tasks.Task<FixAsosiationConta33.sacisecurity.Session> LoginAsync(FixAsosiationConta33.sacisecurity.Session session) {
-            return base.Channel.LoginAsync(session);
-        }
-        
-        public void Release(FixAsosiationConta33.sacisecurity.Session session) {
-            base.Channel.Release(session);
-        }
-        
-        public System.Threading.Tasks.Task ReleaseAsync(FixAsosiationConta33.sacisecurity.Session session) {
-            return base.Channel.ReleaseAsync(session);
-        }
-        
-        public bool Authorize(string guidSession, System.Guid guidFeature) {
-            return base.Channel.Authorize(guidSession, guidFeature);
-        }
-        
-        public System.Threading.Tasks.Task<bool> AuthorizeAsync(string guidSession, System.Guid guidFeature) {
-            return base.Channel.AuthorizeAsync(guidSession, guidFeature);
-        }
-    }
-}
-
 namespace FixAsosiationConta33.sessions {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(ConfigurationName="sessions.ISessionServices")]
@@ -298,75 +225,165 @@ namespace FixAsosiationConta33.sessions {
     }
 }
 
-namespace FixAsosiationConta33.saci {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="saci.ISaciServices")]
-    public interface ISaciServices {
+namespace FixAsosiationConta33.sessions {
+    using System.Runtime.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Type", Namespace="http://schemas.datacontract.org/2004/07/SaciEntities.Sessions")]
+    public enum Type {
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISaciServices/Ping", ReplyAction="http://tempuri.org/ISaciServices/PingResponse")]
-        void Ping();
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SACI = 0,
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISaciServices/Ping", ReplyAction="http://tempuri.org/ISaciServices/PingResponse")]
-        System.Threading.Tasks.Task PingAsync();
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        REPORTING = 1,
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISaciServices/GetProducts", ReplyAction="http://tempuri.org/ISaciServices/GetProductsResponse")]
-        FixAsosiationConta33.saci.ProductsInfo GetProducts();
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        DIGITALSTORAGE = 2,
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISaciServices/GetProducts", ReplyAction="http://tempuri.org/ISaciServices/GetProductsResponse")]
-        System.Threading.Tasks.Task<FixAsosiationConta33.saci.ProductsInfo> GetProductsAsync();
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ADMINPAQ = 3,
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISaciServices/GetApplicationInfo", ReplyAction="http://tempuri.org/ISaciServices/GetApplicationInfoResponse")]
-        FixAsosiationConta33.saci.ApplicationInfo GetApplicationInfo();
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        CONTABILIDAD = 4,
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISaciServices/GetApplicationInfo", ReplyAction="http://tempuri.org/ISaciServices/GetApplicationInfoResponse")]
-        System.Threading.Tasks.Task<FixAsosiationConta33.saci.ApplicationInfo> GetApplicationInfoAsync();
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        BANCOS = 5,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        CUSTOM = 6,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        NOMINAS = 7,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        FACTURAELECTRONICA = 8,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        PUNTODEVENTA = 9,
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public class SaciServicesClient : System.ServiceModel.ClientBase<FixAsosiationConta33.saci.ISaciServices>, FixAsosiationConta33.saci.ISaciServices {
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Session", Namespace="http://schemas.datacontract.org/2004/07/SaciEntities.Sessions")]
+    [System.SerializableAttribute()]
+    public partial class Session : object {
         
-        public SaciServicesClient() {
+        private string guidField;
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string guid {
+            get {
+                return this.guidField;
+            }
+            set {
+                this.guidField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ObSession", Namespace="http://schemas.datacontract.org/2004/07/SaciEntities.Sessions")]
+    [System.SerializableAttribute()]
+    public partial class ObSession : object {
+        
+        private string GuidField;
+        
+        private string IdCompanyField;
+        
+        private string UserField;
+        
+        private FixAsosiationConta33.sessions.ControlTagSaci ControlTagSaciField;
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Guid {
+            get {
+                return this.GuidField;
+            }
+            set {
+                this.GuidField = value;
+            }
         }
         
-        public SaciServicesClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string IdCompany {
+            get {
+                return this.IdCompanyField;
+            }
+            set {
+                this.IdCompanyField = value;
+            }
         }
         
-        public SaciServicesClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string User {
+            get {
+                return this.UserField;
+            }
+            set {
+                this.UserField = value;
+            }
         }
         
-        public SaciServicesClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public FixAsosiationConta33.sessions.ControlTagSaci ControlTagSaci {
+            get {
+                return this.ControlTagSaciField;
+            }
+            set {
+                this.ControlTagSaciField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ControlTagSaci", Namespace="http://schemas.datacontract.org/2004/07/SaciEntities.Sessions")]
+    [System.SerializableAttribute()]
+    public partial class ControlTagSaci : object {
+        
+        private string GuidDSLField;
+        
+        private string RfcField;
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string GuidDSL {
+            get {
+                return this.GuidDSLField;
+            }
+            set {
+                this.GuidDSLField = value;
+            }
         }
         
-        public SaciServicesClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(binding, remoteAddress) {
-        }
-        
-        public void Ping() {
-            base.Channel.Ping();
-        }
-        
-        public System.Threading.Tasks.Task PingAsync() {
-            return base.Channel.PingAsync();
-        }
-        
-        public FixAsosiationConta33.saci.ProductsInfo GetProducts() {
-            return base.Channel.GetProducts();
-        }
-        
-        public System.Threading.Tasks.Task<FixAsosiationConta33.saci.ProductsInfo> GetProductsAsync() {
-            return base.Channel.GetProductsAsync();
-        }
-        
-        public FixAsosiationConta33.saci.ApplicationInfo GetApplicationInfo() {
-            return base.Channel.GetApplicationInfo();
-        }
-        
-        public System.Threading.Tasks.Task<FixAsosiationConta33.saci.ApplicationInfo> GetApplicationInfoAsync() {
-            return base.Channel.GetApplicationInfoAsync();
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Rfc {
+            get {
+                return this.RfcField;
+            }
+            set {
+                this.RfcField = value;
+            }
         }
     }
 }
