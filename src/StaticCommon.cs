@@ -38,23 +38,16 @@ namespace FixAsosiationConta33
 
 		public static string getLogReconstruido(string uuid, string docPath)
 		{
-			string text = uuid.PadRight(uuidtam, ' ');
+			string line = uuid.PadRight(uuidtam, ' ');
 			XmlDocument xmlDocument = new XmlDocument();
 			xmlDocument.XmlResolver = null;
 			xmlDocument.Load(docPath);
-			string text2 = text;
-			XmlNode obj = xmlDocument.SelectSingleNode("/*[local-name()='Comprobante']/@Fecha");
-			string text3 = text2 + obj.Value.PadRight(fecha, ' ');
-			XmlNode obj2 = xmlDocument.SelectSingleNode("/*[local-name()='Comprobante']/@Serie");
-			string text4 = text3 + (((obj2 != null) ? obj2.Value : null) ?? "").PadRight(serie, ' ');
-			XmlNode obj3 = xmlDocument.SelectSingleNode("/*[local-name()='Comprobante']/@Folio");
-			string text5 = text4 + (((obj3 != null) ? obj3.Value : null) ?? "").PadRight(folio, ' ');
-			XmlNode obj4 = xmlDocument.SelectSingleNode("/*[local-name()='Comprobante']/*[local-name()='Emisor']/@Rfc");
-			string text6 = text5 + obj4.Value.PadRight(rfc, ' ');
-			XmlNode obj5 = xmlDocument.SelectSingleNode("/*[local-name()='Comprobante']/*[local-name()='Receptor']/@Rfc");
-			string text7 = text6 + obj5.Value.PadRight(rfc, ' ');
-			XmlNode obj6 = xmlDocument.SelectSingleNode("/*[local-name()='Comprobante']/@Total");
-			return text7 + obj6.Value.PadRight(total, ' ');
+			return line + xmlDocument.SelectSingleNode("/*[local-name()='Comprobante']/@Fecha").Value.PadRight(fecha, ' ')
+				+ (xmlDocument.SelectSingleNode("/*[local-name()='Comprobante']/@Serie")?.Value ?? "").PadRight(serie, ' ')
+				+ (xmlDocument.SelectSingleNode("/*[local-name()='Comprobante']/@Folio")?.Value ?? "").PadRight(folio, ' ')
+				+ xmlDocument.SelectSingleNode("/*[local-name()='Comprobante']/*[local-name()='Emisor']/@Rfc").Value.PadRight(rfc, ' ')
+				+ xmlDocument.SelectSingleNode("/*[local-name()='Comprobante']/*[local-name()='Receptor']/@Rfc").Value.PadRight(rfc, ' ')
+				+ xmlDocument.SelectSingleNode("/*[local-name()='Comprobante']/@Total").Value.PadRight(total, ' ');
 		}
 
 		public static XmlDocument refsJSONtoXML(string referenceJson)
@@ -65,29 +58,28 @@ namespace FixAsosiationConta33
 		private static string processReferencesJson(string referenceJson)
 		{
 			referenceJson = procesDictionaries(referenceJson);
-			string referenceJson2 = deleteDuplicados(referenceJson);
-			return referenceJson2;
+			return deleteDuplicados(referenceJson);
 		}
 
 		private static string deleteDuplicados(string referenceJson)
 		{
-			List<string> list = new List<string>();
-			List<JToken> list2 = new List<JToken>();
+			List<string> guids = new List<string>();
+			List<JToken> duplicados = new List<JToken>();
 			JObject jObject = JObject.Parse(referenceJson);
 			foreach (JToken item in jObject["DocumentRef"])
 			{
-				if (!list.Contains((string)item["@Guid"]))
+				if (!guids.Contains((string)item["@Guid"]))
 				{
-					list.Add((string)item["@Guid"]);
+					guids.Add((string)item["@Guid"]);
 				}
 				else
 				{
-					list2.Add(item);
+					duplicados.Add(item);
 				}
 			}
-			foreach (JToken item2 in list2)
+			foreach (JToken duplicado in duplicados)
 			{
-				item2.Remove();
+				duplicado.Remove();
 			}
 			return jObject.ToString();
 		}
@@ -111,8 +103,7 @@ namespace FixAsosiationConta33
 			}
 			else
 			{
-				object content = xmlDocument.Elements().Select((XElement el) => RemoveAllNamespaces(el));
-				xElement = new XElement(xmlDocument.Name.LocalName, content, xmlDocument.Attributes().Where((XAttribute at) => at.Name != "xmlns"));
+				xElement = new XElement(xmlDocument.Name.LocalName, xmlDocument.Elements().Select((XElement el) => RemoveAllNamespaces(el)), xmlDocument.Attributes().Where((XAttribute at) => at.Name != "xmlns"));
 			}
 			return xElement;
 		}
