@@ -139,12 +139,10 @@ namespace FixAsosiationConta33
 
         private String getHashFromString(String document)
         {
-            string hex = "";
             UTF8Encoding convertor = new UTF8Encoding();
             HashAlgorithm algorithm = new SHA1CryptoServiceProvider();
-            hex = Convert.ToBase64String(convertor.GetBytes(document));
-            String hash = Convert.ToBase64String(algorithm.ComputeHash(Encoding.UTF8.GetBytes(hex)));
-            return hash;
+            string hex = Convert.ToBase64String(convertor.GetBytes(document));
+            return Convert.ToBase64String(algorithm.ComputeHash(Encoding.UTF8.GetBytes(hex)));
         }
 
         private bool fixComprobante33(String pathBrokenFile, String pathGoodFile, String references, String fecha)
@@ -204,9 +202,7 @@ namespace FixAsosiationConta33
         {
             try
             {
-                string pathString = folderXML;
-                string fileName = "*.xml";
-                string[] fileNames = Directory.GetFiles(pathString, fileName);
+                string[] fileNames = Directory.GetFiles(folderXML, "*.xml");
                 String uuid = "";
                 TFrmProgress readXmls = TFrmProgress.newInstance();
                 readXmls.setTitle("Análizando archivos seleccionados...");
@@ -215,7 +211,6 @@ namespace FixAsosiationConta33
                 readXmls.Show();
                 foreach (String xmlName in fileNames)
                 {
-                    uuid = "";
                     uuid = getXMLUUID(xmlName);
                     if (uuid != "")
                     {

@@ -35,7 +35,7 @@ namespace FixAsosiationConta33
                             GuidRef = saciReference.Guid,
                             Referencia = saciReference.Comment,
                             AppType = saciReference.ApplicationType,
-                            Reconstruir = (true)
+                            Reconstruir = true
                         };
                         aCompanyDao.saveAsocCFDI(fixAsoc, log);
                     }

@@ -83,7 +83,6 @@ namespace FixAsosiationConta33.DAL
         {
             AppConfig.ini();
             Name = string.Empty;
-            Name = string.Empty;
             RFC = string.Empty;
             Alias = string.Empty;
             GuidDSL = string.Empty;
@@ -188,12 +187,12 @@ namespace FixAsosiationConta33.DAL
                 sqlManage.beginTransaction();
 
                 // get next value of the table.
-                found = sqlManage.EjecutaQuery(string.Format(QUERY_NEXT_ID_OF_TABLE));
+                found = sqlManage.EjecutaQuery(QUERY_NEXT_ID_OF_TABLE);
                 if (found == true)
                 {
-                    const string applicationField = "Next";
-                    IDictionary<string, object> row = sqlManage.NextValue(applicationField);
-                    aRecord.Id = (int) row[applicationField];
+                    const string NEXT_ID_FIELD = "Next";
+                    IDictionary<string, object> row = sqlManage.NextValue(NEXT_ID_FIELD);
+                    aRecord.Id = (int) row[NEXT_ID_FIELD];
                 }
                 aRecord.RowVersion = aRecord.Id;
 
