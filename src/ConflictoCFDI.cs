@@ -76,10 +76,15 @@ namespace FixAsosiationConta33
                         return false;
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    _Log.writeLine("No fue posible reconstruir el índice del ADD: " + ex.Message);
+                    return false;
                 }
-                reidexExec.Close();
+                finally
+                {
+                    reidexExec.Close();
+                }
             }
             return true;
         }
@@ -189,6 +194,7 @@ namespace FixAsosiationConta33
             }
             catch (Exception ex)
             {
+                _Log.writeLine("No fue posible reconstruir el documento " + pathBrokenFile + ": " + ex.Message);
                 return false;
             }
         }

@@ -40,6 +40,10 @@ namespace FixAsosiationConta33
                         aCompanyDao.saveAsocCFDI(fixAsoc, log);
                     }
                 }
+                catch (Exception ex)
+                {
+                    log.writeLine("No fue posible reconstruir las asociaciones del UUID " + uuidRefPair.Key + ": " + ex.Message);
+                }
                 finally
                 {
                     progressAsoc.Increment(1);

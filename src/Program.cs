@@ -14,8 +14,9 @@ namespace FixAsosiationConta33
 				Application.SetCompatibleTextRenderingDefault(false);
 				Application.Run(new Form1());
 			}
-			catch (Exception)
+			catch (Exception ex)
 			{
+				MessageBox.Show("Ocurrió un error inesperado: " + ex.Message, "FixAsosiationConta33", MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			Application.Exit();
 		}

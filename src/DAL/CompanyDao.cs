@@ -211,9 +211,10 @@ namespace FixAsosiationConta33.DAL
 
                 log.conta.Add(UUIDConcatReferencia);
             }
-            catch (System.Exception)
+            catch (System.Exception ex)
             {
                 sqlManage.rollBackTransaction();
+                log.writeLine("No fue posible guardar la asociación del UUID " + aRecord.UUID + " con el documento " + aRecord.GuidRef + ": " + ex.Message);
             }
         }
     }

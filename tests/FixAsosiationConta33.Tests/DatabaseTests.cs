@@ -78,14 +78,17 @@ namespace FixAsosiationConta33.Tests
             const string UUID_1 = "C0000000-0000-4000-8000-000000000001";
             const string UUID_2 = "C0000000-0000-4000-8000-000000000002";
             const string UUID_3 = "C0000000-0000-4000-8000-000000000004";
+            const string UUID_4 = "C0000000-0000-4000-8000-000000000005";
             int next = CounterNext();
             LOG log = TestFiles.NewLog();
 
             FixAsocCFDIs.init(new Dictionary<string, string>
             {
                 { UUID_1, References(POLIZA_1, "Ingresos 1", "FFFFFFFF-0000-4000-8000-000000000000", "No existe") },
-                // a reference without Comment fails and is skipped, after one already saved.
+                // a reference without Comment fails, is written to the bitácora and skipped, after one already saved.
                 { UUID_3, "{\"DocumentRef\":[{\"Guid\":\"" + POLIZA_3 + "\",\"AggregationType\":0,\"ApplicationType\":2}]}" },
+                // references that are not JSON fail the same way, and the next ones are still saved.
+                { UUID_4, "no es JSON" },
                 { UUID_2, References(CHEQUE_1, "Cheque 7", DEPOSITO_1, "Deposito 4") }
             }, Company(), log);
 
@@ -103,6 +106,10 @@ namespace FixAsosiationConta33.Tests
             Assert.Equal(next + 3, CounterNext());
             Assert.Equal(new[] { "Ingresos 1".PadRight(70, '0') + UUID_1.PadRight(41), "Cheque 7".PadRight(70, '0') + UUID_2.PadRight(41),
                 "Deposito 4".PadRight(70, '0') + UUID_2.PadRight(41) }, log.conta);
+            log.processLog();
+            string bitacora = File.ReadAllText(log.LogName);
+            Assert.Contains(UUID_3, bitacora);
+            Assert.Contains(UUID_4, bitacora);
         }
 
         [Fact]
